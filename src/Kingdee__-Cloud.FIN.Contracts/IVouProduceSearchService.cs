@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ServiceModel;
 using Kingdee.BOS;
 using Kingdee.BOS.Orm.DataEntity;
-using Kingdee.BOS.Log;
 using Kingdee.BOS.Rpc;
 
 namespace Kingdee.K3.FIN.Contracts

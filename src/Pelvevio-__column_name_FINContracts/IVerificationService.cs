@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.ServiceModel;
 using Kingdee.BOS;
-using Kingdee.BOS.Core.BusinessFlow;
 using Kingdee.BOS.Orm.DataEntity;
 using Kingdee.BOS.Rpc;
 using Kingdee.K3.FIN.Core;

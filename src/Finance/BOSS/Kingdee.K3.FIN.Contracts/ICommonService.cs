@@ -5,32 +5,21 @@ using Kingdee.BOS.Core.List;
 using Kingdee.BOS.JSON;
 using Kingdee.BOS.Orm;
 using Kingdee.BOS.Orm.DataEntity;
-using Kingdee.BOS.Metadata;
 using Kingdee.BOS.Core.Metadata;
 using Kingdee.BOS.Core.Metadata.FieldElement;
 using Kingdee.BOS.Core.Permission.Objects;
 using Kingdee.BOS.Core.List.PlugIn.Args;
 using Kingdee.BOS.Core.DynamicForm.PlugIn.Args;
 using Kingdee.BOS.Core.DynamicForm;
-using Kingdee.BOS.Core.Metadata.ConvertElement;
 using Kingdee.BOS.Rpc;
-using Kingdee.BOS.Orm.Metadata.DataEntity;
-using Kingdee.BOS.Core.RichText;
-using Kingdee.K3.FIN.Core.WriteOff.Model;
-using Kingdee.K3.FIN.Core.ServicesStub;
 using Kingdee.K3.FIN.Core.Parameters;
 using Kingdee.K3.FIN.Core.Object;
-using K3.Core.Cache.SecondLevel;
-using K3.Core.Cache;
-using Kingdee.K3.Core.Object.MFG.ENU;
 using Kingdee.K3.FIN.Core.Object.WB;
 using Kingdee.K3.FIN.Core;
 using Kingdee.K3.FIN.Core.Object.CostItemMatchSet;
 using Kingdee.K3.FIN.Core.Object.Acctg;
-using Kingdee.BOS.Contracts.ServiceHelper;
 using Kingdee.K3.FIN.Core.Enums;
 using Kingdee.BOS;
-using Kingdee.BOS.Business.Bill;
 
 
 namespace Kingdee.K3.FIN.Contracts

@@ -1,5 +1,4 @@
 using Kingdee.BOS;
-using Kingdee.BOS.Log;
 using Kingdee.K3.FIN.Core.Object;
 
 namespace Kingdee.K3.FIN.Contracts

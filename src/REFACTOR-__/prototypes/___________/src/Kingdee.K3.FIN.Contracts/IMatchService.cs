@@ -11,7 +11,6 @@ using Kingdee.K3.FIN.Core.Match;
 using Kingdee.K3.FIN.Core.Match.Object;
 using Kingdee.BOS.Core.Metadata.FormElement;
 using Kingdee.K3.FIN.Core.Parameters;
-using Kingdee.K3.FIN.Core.Object.ARAP;
 using Kingdee.K3.FIN.Core.Object;
 
 namespace Kingdee.K3.FIN.Contracts

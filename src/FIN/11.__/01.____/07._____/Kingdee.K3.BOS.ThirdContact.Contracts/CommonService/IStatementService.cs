@@ -2,7 +2,6 @@ using Kingdee.BOS;
 using Kingdee.BOS.Core.CommonFilter;
 using Kingdee.BOS.Orm.DataEntity;
 using Kingdee.BOS.Rpc;
-using Kingdee.BOS.WebApi;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.ServiceModel;
 using Kingdee.BOS;
-using Kingdee.BOS.Manage;
 using Kingdee.BOS.Orm;
 using Kingdee.K3.Core.MFG.Common;
 using Kingdee.K3.FIN.Core;

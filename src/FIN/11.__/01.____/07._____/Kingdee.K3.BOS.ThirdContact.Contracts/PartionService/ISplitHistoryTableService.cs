@@ -1,7 +1,6 @@
 using System;
 using System.ServiceModel;
 using Kingdee.BOS;
-using Kingdee.BOS.Manage;
 using Kingdee.BOS.Orm;
 using Kingdee.BOS.Orm.DataEntity;
 using Kingdee.K3.Core.MFG.Common;

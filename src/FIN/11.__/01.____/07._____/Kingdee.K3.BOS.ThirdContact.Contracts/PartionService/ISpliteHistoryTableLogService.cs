@@ -1,7 +1,6 @@
 using Kingdee.BOS;
 using Kingdee.BOS.Orm.DataEntity;
 using Kingdee.BOS.Rpc;
-using Kingdee.BOS.WebApi;
 using Kingdee.K3.FIN.Core;
 using System;
 using System.ServiceModel;

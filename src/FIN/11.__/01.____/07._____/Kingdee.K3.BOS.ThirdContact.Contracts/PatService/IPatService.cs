@@ -1,6 +1,5 @@
 using Kingdee.BOS;
 using Kingdee.BOS.Rpc;
-using Kingdee.BOS.WebApi;
 
 namespace Kingdee.K3.FIN.Contracts
 {

@@ -1,0 +1,6 @@
+namespace Kingdee.K3.FIN.Core.Enums
+{
+    public enum SecondaryAlloType
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace Kingdee.K3.FIN.Core.FilterCondition
+{
+    public class PayBillBalCondition
+    {
+    }
+
+    public class ReceivableBillBalCondition
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Kingdee.K3.FIN.Core.Object.IV
+{
+    public class IVCostParamsObject
+    {
+    }
+}

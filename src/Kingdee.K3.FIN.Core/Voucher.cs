@@ -1,0 +1,11 @@
+namespace Kingdee.K3.FIN.Core.Voucher
+{
+    public class BizVchHeader
+    {
+    }
+
+    public enum VchDeleteType
+    {
+        All
+    }
+}
