@@ -5,6 +5,7 @@ using System.ServiceModel;
 
 namespace Kingdee.K3.FIN.Contracts
 {
+    [ServiceContract]
     public interface IWoekHoursForSFCService
     {
         /// <summary>

@@ -30,6 +30,16 @@ namespace Kingdee.K3.FIN.Contracts.Tests
         }
 
         [Fact]
+        public void RegisterService_CalledAgainKeepsTheRegisteredServices()
+        {
+            ServiceFactory.GetService<IPatService>(_ctx);
+
+            ServiceFactory.RegisterService();
+
+            Assert.IsType<PatService>(ServiceFactory.GetService<IPatService>(_ctx));
+        }
+
+        [Fact]
         public void CloseService_DisposesDisposableServiceAndLeavesOthersAlone()
         {
             DisposableService disposable = new DisposableService();

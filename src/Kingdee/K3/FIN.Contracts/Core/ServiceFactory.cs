@@ -39,7 +39,7 @@ namespace Kingdee.K3.FIN.Contracts
 
 
     // 注册服务项
-    private static bool noRegistered = true;
+    private static volatile bool noRegistered = true;
 
     //
     // Summary:
@@ -52,14 +52,14 @@ namespace Kingdee.K3.FIN.Contracts
     {
       (service as IDisposable)?.Dispose();
     }
+    private static readonly object registerLock = new object();
     public static void RegisterService()
     {
-      _mapServer = new ServicesContainer();
-
-      lock (_mapServer)
+      lock (registerLock)
       {
         if (noRegistered)
         {
+          _mapServer = new ServicesContainer();
           _mapServer.Add(typeof(IPatService), "Kingdee.K3.FIN.App.Core.Robot.PatService,Kingdee.K3.FIN.App.Core");
           _mapServer.Add(typeof(ICommonService), "Kingdee.K3.FIN.App.Core.CommonService,Kingdee.K3.FIN.App.Core");
           _mapServer.Add(typeof(IVerificationService), "Kingdee.K3.FIN.App.Core.VerificationService,Kingdee.K3.FIN.App.Core");

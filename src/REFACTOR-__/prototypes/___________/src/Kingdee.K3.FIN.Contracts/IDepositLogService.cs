@@ -8,6 +8,7 @@ using Kingdee.BOS.Core.DynamicForm;
 
 namespace Kingdee.K3.FIN.Contracts
 {
+    [ServiceContract]
     public interface IDepositLogService
     {
         /// <summary>
