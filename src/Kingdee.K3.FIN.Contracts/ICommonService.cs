@@ -160,7 +160,7 @@ namespace Kingdee.K3.FIN.Contracts
 
         [OperationContract]
         [FaultContract(typeof(ServiceFault))]
-        System.Collections.Generic.Dictionary<Int64, System.Collections.Generic.List<Int64>> GetYearPeriodDicByAcctCalendar(Context ctx, long acctCalendarId);
+        Dictionary<Int64, List<Int64>> GetYearPeriodDicByAcctCalendar(Context ctx, long acctCalendarId);
 
         /// <summary>
         /// 返回指定组织的会计日历内码

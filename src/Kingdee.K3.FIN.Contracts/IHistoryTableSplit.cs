@@ -42,6 +42,6 @@ namespace Kingdee.K3.FIN.Contracts
         /// <summary>
         /// 【K3企业版支持】【历史账拆分】检查是否存在拆分表
         /// </summary>
-        bool CheckHistoryExists(Core.Object.Acctg.SplitActionContext splitActionContext);
+        bool CheckHistoryExists(SplitActionContext splitActionContext);
     }
 }
